@@ -18,13 +18,13 @@ namespace Aufgabe01
 
         private void btn_einlesen_Click(object sender, EventArgs e)
         {
-            StreamReader reader = new StreamReader("H:\\_public\\1. Semester\\PROG\\_Aufgaben\\Übungsaufgaben\\Abrechnung.txt");
+            StreamReader reader = new StreamReader(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Abrechnung.txt"));
             string zeile;
             string[] werte;
             int nummer;
-            // Only the display is cleared. Tallies in liste carry over, so reading the file again
-            // adds its pages a second time.
+            // Display and tallies start afresh, so reading the file again gives the same totals.
             listBox1.Items.Clear();
+            liste = new CDrucker[50];
             zeile = reader.ReadLine();
             while (zeile != null) 
             {
@@ -72,13 +72,21 @@ namespace Aufgabe01
         private void btn_Auswerten_Click(object sender, EventArgs e)
         {
             decimal gesamtkosten = 0.0M;
+            decimal höchsteKosten = -1;
+            string teuerstes = "";
             // Empty slots are devices with no lines in the file.
             for(int i=0; i<50; i++)
             {
                 if (liste[i] != null) gesamtkosten += liste[i].Kosten;
+                // On a tie the first device stays.
+                if (liste[i] != null && liste[i].Kosten > höchsteKosten)
+                {
+                    höchsteKosten = liste[i].Kosten;
+                    teuerstes = Daten._angaben[i, 0] + " " + Daten._angaben[i, 1];
+                }
             }
             listBox1.Items.Add("Gesamtkosten: " + gesamtkosten.ToString());
-            listBox1.Items.Add("Teuerstes Gerät: ");
+            listBox1.Items.Add("Teuerstes Gerät: " + teuerstes);
         }
 
         private void btn_beenden_Click(object sender, EventArgs e)
