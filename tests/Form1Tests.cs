@@ -19,8 +19,8 @@ namespace Tests
             return ((ListBox)form.Controls["listBox1"]).Items.Cast<object>().Select(o => o.ToString()).ToArray();
         }
 
-        // Von Hand aus Abrechnung.txt: Gerät 1 9.00, Gerät 3 3.00, Gerät 4 (Ricoh 213)
-        // 12.00 + 9.00 + 1.80 = 22.80, Gerät 5 5.00; zusammen 39.80.
+        // Worked out by hand from Abrechnung.txt: device 1 9.00, device 3 3.00, device 4 (Ricoh 213)
+        // 12.00 + 9.00 + 1.80 = 22.80, device 5 5.00; in all 39.80.
         [Fact]
         public void EinlesenUndAuswertenZeigenZeilenKostenUndTeuerstesGerät()
         {

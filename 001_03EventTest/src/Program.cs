@@ -8,7 +8,7 @@ namespace _03_EventTest
         {
             CZähle zähler = new CZähle();
             zähler.teilbarDurch3 += zähler_teilbarDurch3;
-            // Jede Eingabezeile (Enter) zählt um eins weiter, bis die Eingabe endet.
+            // Each line read (the user presses Enter) counts one, until the input ends.
             while (Console.ReadLine() != null)
                 zähler.Plus1();
         }
