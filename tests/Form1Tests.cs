@@ -60,6 +60,30 @@ namespace Tests
         }
 
         [Fact]
+        public void FehlerhafteZeileGibtDieDateiFrei()
+        {
+            string pfad = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Abrechnung.txt");
+            byte[] inhalt = File.ReadAllBytes(pfad);
+            File.WriteAllText(pfad, "1 S zehn\n");
+            try
+            {
+                using (Form1 form = new Form1())
+                {
+                    form.Show();
+                    Assert.Throws<FormatException>(() => Drücke(form, "btn_einlesen"));
+                }
+                // Opening for writing fails while the reader still holds the file.
+                new FileStream(pfad, FileMode.Open, FileAccess.Write).Close();
+            }
+            finally
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                File.WriteAllBytes(pfad, inhalt);
+            }
+        }
+
+        [Fact]
         public void BeendenSchließtDasFenster()
         {
             Form1 form = new Form1();

@@ -25,48 +25,54 @@ namespace Aufgabe01
             // Display and tallies start afresh, so reading the file again gives the same totals.
             listBox1.Items.Clear();
             liste = new CDrucker[50];
-            zeile = reader.ReadLine();
-            while (zeile != null) 
+            try
             {
-                listBox1.Items.Add(zeile);
-
-                // Fields are separated by single spaces: number, "S" for black-and-white (anything
-                // else counts as colour), page count, and a fourth field for A3.
-                werte = zeile.Split(' ');
-                // nummer must be 1 to 7, the rows of Daten._angaben, or the lookup below throws.
-                nummer = int.Parse(werte[0]);
-                if (liste[nummer-1] == null)
+                zeile = reader.ReadLine();
+                while (zeile != null) 
                 {
-                    //Druckermodell anlegen (Drucker oder Kopierer)
-                    if (Daten._angaben[nummer-1, 2] == "D")
+                    listBox1.Items.Add(zeile);
+
+                    // Fields are separated by single spaces: number, "S" for black-and-white (anything
+                    // else counts as colour), page count, and a fourth field for A3.
+                    werte = zeile.Split(' ');
+                    // nummer must be 1 to 7, the rows of Daten._angaben, or the lookup below throws.
+                    nummer = int.Parse(werte[0]);
+                    if (liste[nummer-1] == null)
                     {
-                        //Drucker
-                        liste[nummer-1] = new CDrucker(nummer);
+                        //Druckermodell anlegen (Drucker oder Kopierer)
+                        if (Daten._angaben[nummer-1, 2] == "D")
+                        {
+                            //Drucker
+                            liste[nummer-1] = new CDrucker(nummer);
+                        }
+                        else
+                           liste[nummer-1] = new CKopierer(nummer);
+                    }
+                    // The device on an A3 line must be a copier ("K"). For a printer the cast yields
+                    // null and the call throws.
+                    if(werte.Length <= 3)
+                    {
+                        //A4
+                        if(werte[1] == "S")
+                            liste[nummer-1].AddSW(int.Parse(werte[2]));
+                        else
+                            liste[nummer-1].AddFarbe(int.Parse(werte[2]));
                     }
                     else
-                       liste[nummer-1] = new CKopierer(nummer);
+                    {
+                        //A3: nur bei Kopierer
+                        if(werte[1] == "S")
+                            (liste[nummer-1] as CKopierer).AddSW_A3(int.Parse(werte[2]));
+                        else
+                            (liste[nummer-1] as CKopierer).AddFarbe_A3(int.Parse(werte[2]));
+                    }
+                    zeile = reader.ReadLine();
                 }
-                // The device on an A3 line must be a copier ("K"). For a printer the cast yields
-                // null and the call throws.
-                if(werte.Length <= 3)
-                {
-                    //A4
-                    if(werte[1] == "S")
-                        liste[nummer-1].AddSW(int.Parse(werte[2]));
-                    else
-                        liste[nummer-1].AddFarbe(int.Parse(werte[2]));
-                }
-                else
-                {
-                    //A3: nur bei Kopierer
-                    if(werte[1] == "S")
-                        (liste[nummer-1] as CKopierer).AddSW_A3(int.Parse(werte[2]));
-                    else
-                        (liste[nummer-1] as CKopierer).AddFarbe_A3(int.Parse(werte[2]));
-                }
-                zeile = reader.ReadLine();
             }
-            reader.Close();
+            finally
+            {
+                reader.Close();
+            }
         }
 
         private void btn_Auswerten_Click(object sender, EventArgs e)
