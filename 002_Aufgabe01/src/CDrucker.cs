@@ -51,7 +51,7 @@ namespace Aufgabe01
         {
             get
             {
-                return base.Kosten + (decimal)_anzahl_SW_A3 * Daten._A3SW + _anzahl_Farbe_A3 * Daten._A3F;
+                return base.Kosten + _anzahl_SW_A3 * Daten._A3SW + _anzahl_Farbe_A3 * Daten._A3F;
             }
         }
         public void AddSW_A3(int n)
