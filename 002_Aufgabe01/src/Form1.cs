@@ -81,7 +81,7 @@ namespace Aufgabe01
             decimal höchsteKosten = -1;
             string teuerstes = "";
             // Empty slots are devices with no lines in the file.
-            for(int i=0; i<50; i++)
+            for(int i=0; i<liste.Length; i++)
             {
                 if (liste[i] != null) gesamtkosten += liste[i].Kosten;
                 // On a tie the first device stays.
